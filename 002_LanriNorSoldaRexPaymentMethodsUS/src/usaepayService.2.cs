@@ -6,6 +6,38 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
     
     public partial class usaepayService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private searchBatchesCountCompletedEventHandler ba;
+        
+        private searchCustomerIDCompletedEventHandler bb;
+        
+        private searchCustomersCompletedEventHandler bc;
+        
+        private searchCustomersCountCompletedEventHandler bd;
+        
+        private searchMerchantsCompletedEventHandler be;
+        
+        private searchMerchantsCountCompletedEventHandler bf;
+        
+        private searchMerchantsCustomCompletedEventHandler bg;
+        
+        private searchTransactionsCompletedEventHandler bh;
+        
+        private searchTransactionsCountCompletedEventHandler bi;
+        
+        private searchTransactionsCustomCompletedEventHandler bj;
+        
+        private searchCustomersCustomCompletedEventHandler bk;
+        
+        private updateCustomerCompletedEventHandler bl;
+        
+        private updateCustomerPaymentMethodCompletedEventHandler bm;
+        
+        private updateMerchantCompletedEventHandler bn;
+        
+        private voidTransactionCompletedEventHandler bo;
+        
+        private overrideTransactionCompletedEventHandler bp;
+        
         /// <remarks/>
         public event searchBatchesCountCompletedEventHandler searchBatchesCountCompleted {
             // Handlers are stored in the field ba. Because += and -= combine delegates, removing a
@@ -146,14 +178,14 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnaddCustomerOperationCompleted(object arg) {
-            // The event is raised only when a handler is attached through the delegate in a. With
+            // The event is raised only when a handler is attached through addCustomerCompleted. With
             // none attached, the result is discarded, including any error, and nothing is rethrown
             // to the caller.
-            if ((this.a != null)) {
+            if ((this.addCustomerCompleted != null)) {
                 // The framework hands back its own InvokeCompletedEventArgs here. Results, Error,
                 // Cancelled and UserState are copied into the typed args unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new addCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCustomerCompleted(this, new addCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,11 +226,11 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnaddCustomerPaymentMethodOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.addCustomerPaymentMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Raised only when the delegate in b is non-null; otherwise the outcome of the
+                // Raised only when addCustomerPaymentMethodCompleted is non-null; otherwise the outcome of the
                 // call is discarded.
-                this.b(this, new addCustomerPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCustomerPaymentMethodCompleted(this, new addCustomerPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +260,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnaddMerchantApplicationOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.addMerchantApplicationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new addMerchantApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addMerchantApplicationCompleted(this, new addMerchantApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +300,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnbulkCurrencyConversionOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.bulkCurrencyConversionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new bulkCurrencyConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bulkCurrencyConversionCompleted(this, new bulkCurrencyConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +338,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OncaptureTransactionOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.captureTransactionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new captureTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.captureTransactionCompleted(this, new captureTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +372,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OncloseBatchOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.closeBatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new closeBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.closeBatchCompleted(this, new closeBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +410,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnconvertTranToCustOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.convertTranToCustCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new convertTranToCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.convertTranToCustCompleted(this, new convertTranToCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

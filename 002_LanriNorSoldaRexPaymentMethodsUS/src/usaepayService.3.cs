@@ -521,9 +521,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetCustomerOperationCompleted(object arg) {
-            if ((this.getCustomerCompleted != null)) {
+            if ((this.getCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCustomerCompleted(this, new getCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerCompletedEvent(this, new getCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,9 +556,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetCustomerHistoryOperationCompleted(object arg) {
-            if ((this.getCustomerHistoryCompleted != null)) {
+            if ((this.getCustomerHistoryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCustomerHistoryCompleted(this, new getCustomerHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerHistoryCompletedEvent(this, new getCustomerHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetMerchantOperationCompleted(object arg) {
-            if ((this.getMerchantCompleted != null)) {
+            if ((this.getMerchantCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMerchantCompleted(this, new getMerchantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMerchantCompletedEvent(this, new getMerchantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,9 +625,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetCustomerPaymentMethodOperationCompleted(object arg) {
-            if ((this.getCustomerPaymentMethodCompleted != null)) {
+            if ((this.getCustomerPaymentMethodCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCustomerPaymentMethodCompleted(this, new getCustomerPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerPaymentMethodCompletedEvent(this, new getCustomerPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetCustomerPaymentMethodsOperationCompleted(object arg) {
-            if ((this.getCustomerPaymentMethodsCompleted != null)) {
+            if ((this.getCustomerPaymentMethodsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCustomerPaymentMethodsCompleted(this, new getCustomerPaymentMethodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomerPaymentMethodsCompletedEvent(this, new getCustomerPaymentMethodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

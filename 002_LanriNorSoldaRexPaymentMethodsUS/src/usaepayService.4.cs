@@ -36,11 +36,11 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         private void OngetMerchantApplicationStatusOperationCompleted(object arg) {
             // With no handler subscribed, the completion is dropped. This includes any Error, so a
             // failed asynchronous call can go unnoticed.
-            if ((this.getMerchantApplicationStatusCompleted != null)) {
+            if ((this.getMerchantApplicationStatusCompletedEvent != null)) {
                 // InvokeAsync always completes with InvokeCompletedEventArgs, so this cast holds
                 // for every callback wired here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMerchantApplicationStatusCompleted(this, new getMerchantApplicationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMerchantApplicationStatusCompletedEvent(this, new getMerchantApplicationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,11 +91,11 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetMerchantSummaryOperationCompleted(object arg) {
-            if ((this.getMerchantSummaryCompleted != null)) {
+            if ((this.getMerchantSummaryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. When either is set, Results
                 // carries no usable return value.
-                this.getMerchantSummaryCompleted(this, new getMerchantSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMerchantSummaryCompletedEvent(this, new getMerchantSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetSupportedCurrenciesOperationCompleted(object arg) {
-            if ((this.getSupportedCurrenciesCompleted != null)) {
+            if ((this.getSupportedCurrenciesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSupportedCurrenciesCompleted(this, new getSupportedCurrenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSupportedCurrenciesCompletedEvent(this, new getSupportedCurrenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetTransactionOperationCompleted(object arg) {
-            if ((this.getTransactionCompleted != null)) {
+            if ((this.getTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTransactionCompleted(this, new getTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransactionCompletedEvent(this, new getTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -189,9 +189,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetTransactionCustomOperationCompleted(object arg) {
-            if ((this.getTransactionCustomCompleted != null)) {
+            if ((this.getTransactionCustomCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTransactionCustomCompleted(this, new getTransactionCustomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransactionCustomCompletedEvent(this, new getTransactionCustomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetTransactionReportOperationCompleted(object arg) {
-            if ((this.getTransactionReportCompleted != null)) {
+            if ((this.getTransactionReportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTransactionReportCompleted(this, new getTransactionReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransactionReportCompletedEvent(this, new getTransactionReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OngetTransactionStatusOperationCompleted(object arg) {
-            if ((this.getTransactionStatusCompleted != null)) {
+            if ((this.getTransactionStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTransactionStatusCompleted(this, new getTransactionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransactionStatusCompletedEvent(this, new getTransactionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnmoveCustomerOperationCompleted(object arg) {
-            if ((this.moveCustomerCompleted != null)) {
+            if ((this.moveCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.moveCustomerCompleted(this, new moveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveCustomerCompletedEvent(this, new moveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnpauseBatchUploadOperationCompleted(object arg) {
-            if ((this.pauseBatchUploadCompleted != null)) {
+            if ((this.pauseBatchUploadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pauseBatchUploadCompleted(this, new pauseBatchUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pauseBatchUploadCompletedEvent(this, new pauseBatchUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnpostAuthOperationCompleted(object arg) {
-            if ((this.postAuthCompleted != null)) {
+            if ((this.postAuthCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.postAuthCompleted(this, new postAuthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postAuthCompletedEvent(this, new postAuthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnquickUpdateCustomerOperationCompleted(object arg) {
-            if ((this.quickUpdateCustomerCompleted != null)) {
+            if ((this.quickUpdateCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.quickUpdateCustomerCompleted(this, new quickUpdateCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.quickUpdateCustomerCompletedEvent(this, new quickUpdateCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrefundTransactionOperationCompleted(object arg) {
-            if ((this.refundTransactionCompleted != null)) {
+            if ((this.refundTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.refundTransactionCompleted(this, new refundTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.refundTransactionCompletedEvent(this, new refundTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunBatchUploadOperationCompleted(object arg) {
-            if ((this.runBatchUploadCompleted != null)) {
+            if ((this.runBatchUploadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.runBatchUploadCompleted(this, new runBatchUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runBatchUploadCompletedEvent(this, new runBatchUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunCreditOperationCompleted(object arg) {
-            if ((this.runCreditCompleted != null)) {
+            if ((this.runCreditCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.runCreditCompleted(this, new runCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runCreditCompletedEvent(this, new runCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunCheckCreditOperationCompleted(object arg) {
-            if ((this.runCheckCreditCompleted != null)) {
+            if ((this.runCheckCreditCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.runCheckCreditCompleted(this, new runCheckCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runCheckCreditCompletedEvent(this, new runCheckCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunCustomerTransactionOperationCompleted(object arg) {
-            if ((this.runCustomerTransactionCompleted != null)) {
+            if ((this.runCustomerTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.runCustomerTransactionCompleted(this, new runCustomerTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runCustomerTransactionCompletedEvent(this, new runCustomerTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -593,9 +593,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunQuickSaleOperationCompleted(object arg) {
-            if ((this.runQuickSaleCompleted != null)) {
+            if ((this.runQuickSaleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.runQuickSaleCompleted(this, new runQuickSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runQuickSaleCompletedEvent(this, new runQuickSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         
         private void OnrunQuickCreditOperationCompleted(object arg) {
             // No subscriber means the response and any fault are discarded without notice.
-            if ((this.runQuickCreditCompleted != null)) {
+            if ((this.runQuickCreditCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.runQuickCreditCompleted(this, new runQuickCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runQuickCreditCompletedEvent(this, new runQuickCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -54,14 +54,14 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         /// object.
         /// </summary>
         private void OnrunAuthOnlyOperationCompleted(object arg) {
-            // When au is null the outcome is dropped silently, including any Error. A failed call
+            // When runAuthOnlyCompletedEvent is null the outcome is dropped silently, including any Error. A failed call
             // then leaves no trace and throws nothing.
-            if ((this.au != null)) {
+            if ((this.runAuthOnlyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. An asynchronous
                 // failure arrives through Error instead of being thrown to the caller of
                 // runAuthOnlyAsync.
-                this.au(this, new runAuthOnlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runAuthOnlyCompletedEvent(this, new runAuthOnlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,10 +102,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         /// This runs on the context captured when runSaleAsync was called.
         /// </summary>
         private void OnrunSaleOperationCompleted(object arg) {
-            // With av null, the result and any Error are discarded.
-            if ((this.av != null)) {
+            // With runSaleCompletedEvent null, the result and any Error are discarded.
+            if ((this.runSaleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new runSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runSaleCompletedEvent(this, new runSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,10 +139,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunCheckSaleOperationCompleted(object arg) {
-            // With aw null, the result and any Error are discarded.
-            if ((this.aw != null)) {
+            // With runCheckSaleCompletedEvent null, the result and any Error are discarded.
+            if ((this.runCheckSaleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new runCheckSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runCheckSaleCompletedEvent(this, new runCheckSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,10 +179,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunTransactionOperationCompleted(object arg) {
-            // With ax null, the result and any Error are discarded.
-            if ((this.ax != null)) {
+            // With runTransactionCompletedEvent null, the result and any Error are discarded.
+            if ((this.runTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new runTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runTransactionCompletedEvent(this, new runTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,10 +218,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnrunTransactionAPIOperationCompleted(object arg) {
-            // With ay null, the result and any Error are discarded.
-            if ((this.ay != null)) {
+            // With runTransactionAPICompletedEvent null, the result and any Error are discarded.
+            if ((this.runTransactionAPICompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new runTransactionAPICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runTransactionAPICompletedEvent(this, new runTransactionAPICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,10 +267,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnsearchBatchesOperationCompleted(object arg) {
-            // With az null, the result and any Error are discarded.
-            if ((this.az != null)) {
+            // With searchBatchesCompletedEvent null, the result and any Error are discarded.
+            if ((this.searchBatchesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new searchBatchesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchBatchesCompletedEvent(this, new searchBatchesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -690,6 +690,259 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             // A null state here means only one state-less call of this kind may be outstanding on
             // the instance at a time.
             this.searchTransactionsCustomAsync(Token, Search, MatchAll, Start, Limit, FieldList, Format, Sort, null);
+        }
+        
+        /// <remarks/>
+        public void searchTransactionsCustomAsync(ueSecurityToken Token, SearchParam[] Search, bool MatchAll, string Start, string Limit, string[] FieldList, string Format, string Sort, object userState) {
+            if ((this.searchTransactionsCustomOperationCompleted == null)) {
+                this.searchTransactionsCustomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchTransactionsCustomOperationCompleted);
+            }
+            this.InvokeAsync("searchTransactionsCustom", new object[] {
+                        Token,
+                        Search,
+                        MatchAll,
+                        Start,
+                        Limit,
+                        FieldList,
+                        Format,
+                        Sort}, this.searchTransactionsCustomOperationCompleted, userState);
+        }
+        
+        private void OnsearchTransactionsCustomOperationCompleted(object arg) {
+            if ((this.bj != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bj(this, new searchTransactionsCustomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:ueSoapServerAction", RequestNamespace="urn:usaepay", ResponseNamespace="urn:usaepay")]
+        [return: System.Xml.Serialization.SoapElementAttribute("searchCustomersCustomReturn")]
+        public string searchCustomersCustom(ueSecurityToken Token, SearchParam[] Search, bool MatchAll, [System.Xml.Serialization.SoapElementAttribute(DataType="integer")] string Start, [System.Xml.Serialization.SoapElementAttribute(DataType="integer")] string Limit, string[] FieldList, string Format, string Sort) {
+            object[] results = this.Invoke("searchCustomersCustom", new object[] {
+                        Token,
+                        Search,
+                        MatchAll,
+                        Start,
+                        Limit,
+                        FieldList,
+                        Format,
+                        Sort});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void searchCustomersCustomAsync(ueSecurityToken Token, SearchParam[] Search, bool MatchAll, string Start, string Limit, string[] FieldList, string Format, string Sort) {
+            this.searchCustomersCustomAsync(Token, Search, MatchAll, Start, Limit, FieldList, Format, Sort, null);
+        }
+        
+        /// <remarks/>
+        public void searchCustomersCustomAsync(ueSecurityToken Token, SearchParam[] Search, bool MatchAll, string Start, string Limit, string[] FieldList, string Format, string Sort, object userState) {
+            if ((this.searchCustomersCustomOperationCompleted == null)) {
+                this.searchCustomersCustomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchCustomersCustomOperationCompleted);
+            }
+            this.InvokeAsync("searchCustomersCustom", new object[] {
+                        Token,
+                        Search,
+                        MatchAll,
+                        Start,
+                        Limit,
+                        FieldList,
+                        Format,
+                        Sort}, this.searchCustomersCustomOperationCompleted, userState);
+        }
+        
+        private void OnsearchCustomersCustomOperationCompleted(object arg) {
+            if ((this.bk != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bk(this, new searchCustomersCustomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:ueSoapServerAction", RequestNamespace="urn:usaepay", ResponseNamespace="urn:usaepay")]
+        [return: System.Xml.Serialization.SoapElementAttribute("updateCustomerReturn")]
+        public bool updateCustomer(ueSecurityToken Token, [System.Xml.Serialization.SoapElementAttribute(DataType="integer")] string CustNum, CustomerObject CustomerData) {
+            object[] results = this.Invoke("updateCustomer", new object[] {
+                        Token,
+                        CustNum,
+                        CustomerData});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void updateCustomerAsync(ueSecurityToken Token, string CustNum, CustomerObject CustomerData) {
+            this.updateCustomerAsync(Token, CustNum, CustomerData, null);
+        }
+        
+        /// <remarks/>
+        public void updateCustomerAsync(ueSecurityToken Token, string CustNum, CustomerObject CustomerData, object userState) {
+            if ((this.updateCustomerOperationCompleted == null)) {
+                this.updateCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateCustomerOperationCompleted);
+            }
+            this.InvokeAsync("updateCustomer", new object[] {
+                        Token,
+                        CustNum,
+                        CustomerData}, this.updateCustomerOperationCompleted, userState);
+        }
+        
+        private void OnupdateCustomerOperationCompleted(object arg) {
+            if ((this.bl != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bl(this, new updateCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:ueSoapServerAction", RequestNamespace="urn:usaepay", ResponseNamespace="urn:usaepay")]
+        [return: System.Xml.Serialization.SoapElementAttribute("updateCustomerPaymentMethodReturn")]
+        public bool updateCustomerPaymentMethod(ueSecurityToken Token, PaymentMethod PaymentMethod, bool Verify) {
+            object[] results = this.Invoke("updateCustomerPaymentMethod", new object[] {
+                        Token,
+                        PaymentMethod,
+                        Verify});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void updateCustomerPaymentMethodAsync(ueSecurityToken Token, PaymentMethod PaymentMethod, bool Verify) {
+            this.updateCustomerPaymentMethodAsync(Token, PaymentMethod, Verify, null);
+        }
+        
+        /// <remarks/>
+        public void updateCustomerPaymentMethodAsync(ueSecurityToken Token, PaymentMethod PaymentMethod, bool Verify, object userState) {
+            if ((this.updateCustomerPaymentMethodOperationCompleted == null)) {
+                this.updateCustomerPaymentMethodOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateCustomerPaymentMethodOperationCompleted);
+            }
+            this.InvokeAsync("updateCustomerPaymentMethod", new object[] {
+                        Token,
+                        PaymentMethod,
+                        Verify}, this.updateCustomerPaymentMethodOperationCompleted, userState);
+        }
+        
+        private void OnupdateCustomerPaymentMethodOperationCompleted(object arg) {
+            if ((this.bm != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bm(this, new updateCustomerPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:ueSoapServerAction", RequestNamespace="urn:usaepay", ResponseNamespace="urn:usaepay")]
+        [return: System.Xml.Serialization.SoapElementAttribute("updateMerchantReturn")]
+        public bool updateMerchant(ueSecurityToken Token, [System.Xml.Serialization.SoapElementAttribute(DataType="integer")] string MerchantID, MerchantObject Merchant) {
+            object[] results = this.Invoke("updateMerchant", new object[] {
+                        Token,
+                        MerchantID,
+                        Merchant});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void updateMerchantAsync(ueSecurityToken Token, string MerchantID, MerchantObject Merchant) {
+            this.updateMerchantAsync(Token, MerchantID, Merchant, null);
+        }
+        
+        /// <remarks/>
+        public void updateMerchantAsync(ueSecurityToken Token, string MerchantID, MerchantObject Merchant, object userState) {
+            if ((this.updateMerchantOperationCompleted == null)) {
+                this.updateMerchantOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateMerchantOperationCompleted);
+            }
+            this.InvokeAsync("updateMerchant", new object[] {
+                        Token,
+                        MerchantID,
+                        Merchant}, this.updateMerchantOperationCompleted, userState);
+        }
+        
+        private void OnupdateMerchantOperationCompleted(object arg) {
+            if ((this.bn != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bn(this, new updateMerchantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:ueSoapServerAction", RequestNamespace="urn:usaepay", ResponseNamespace="urn:usaepay")]
+        [return: System.Xml.Serialization.SoapElementAttribute("voidTransactionReturn")]
+        public bool voidTransaction(ueSecurityToken Token, [System.Xml.Serialization.SoapElementAttribute(DataType="integer")] string RefNum) {
+            object[] results = this.Invoke("voidTransaction", new object[] {
+                        Token,
+                        RefNum});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void voidTransactionAsync(ueSecurityToken Token, string RefNum) {
+            this.voidTransactionAsync(Token, RefNum, null);
+        }
+        
+        /// <remarks/>
+        public void voidTransactionAsync(ueSecurityToken Token, string RefNum, object userState) {
+            if ((this.voidTransactionOperationCompleted == null)) {
+                this.voidTransactionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvoidTransactionOperationCompleted);
+            }
+            this.InvokeAsync("voidTransaction", new object[] {
+                        Token,
+                        RefNum}, this.voidTransactionOperationCompleted, userState);
+        }
+        
+        private void OnvoidTransactionOperationCompleted(object arg) {
+            if ((this.bo != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bo(this, new voidTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:ueSoapServerAction", RequestNamespace="urn:usaepay", ResponseNamespace="urn:usaepay")]
+        [return: System.Xml.Serialization.SoapElementAttribute("overrideTransactionReturn")]
+        public bool overrideTransaction(ueSecurityToken Token, [System.Xml.Serialization.SoapElementAttribute(DataType="integer")] string RefNum, string Reason) {
+            object[] results = this.Invoke("overrideTransaction", new object[] {
+                        Token,
+                        RefNum,
+                        Reason});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void overrideTransactionAsync(ueSecurityToken Token, string RefNum, string Reason) {
+            this.overrideTransactionAsync(Token, RefNum, Reason, null);
+        }
+        
+        /// <remarks/>
+        public void overrideTransactionAsync(ueSecurityToken Token, string RefNum, string Reason, object userState) {
+            if ((this.overrideTransactionOperationCompleted == null)) {
+                this.overrideTransactionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnoverrideTransactionOperationCompleted);
+            }
+            this.InvokeAsync("overrideTransaction", new object[] {
+                        Token,
+                        RefNum,
+                        Reason}, this.overrideTransactionOperationCompleted, userState);
+        }
+        
+        private void OnoverrideTransactionOperationCompleted(object arg) {
+            if ((this.bp != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bp(this, new overrideTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }
