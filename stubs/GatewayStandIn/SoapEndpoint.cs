@@ -2,6 +2,7 @@
 // building, trying and testing the library. It is not a payment service and moves no money.
 namespace GatewayStandIn {
     using System;
+    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
     using System.Net;
@@ -30,6 +31,7 @@ namespace GatewayStandIn {
         readonly string ns;
         readonly bool encoded;
         readonly Func<MethodInfo, GatewayException, object> errorResult;
+        readonly Dictionary<MethodInfo, XmlSerializer[]> serializers = new Dictionary<MethodInfo, XmlSerializer[]>();
 
         public SoapEndpoint(Type proxy, object gateway, string ns, bool encoded, Func<MethodInfo, GatewayException, object> errorResult) {
             this.proxy = proxy;
@@ -55,7 +57,12 @@ namespace GatewayStandIn {
         }
 
         void Answer(HttpListenerContext context, MethodInfo operation, XmlReader reader) {
-            var serializers = XmlSerializer.FromMappings(new[] { this.Mapping(operation, false), this.Mapping(operation, true) });
+            XmlSerializer[] serializers;
+            lock (this.serializers) {
+                if (!this.serializers.TryGetValue(operation, out serializers)) {
+                    serializers = this.serializers[operation] = XmlSerializer.FromMappings(new[] { this.Mapping(operation, false), this.Mapping(operation, true) });
+                }
+            }
             object result;
             GatewayException fault = null;
             try {
@@ -78,6 +85,7 @@ namespace GatewayStandIn {
                     writer.WriteStartElement("soap", "Fault", Envelope);
                     writer.WriteElementString("faultcode", "soap:Server");
                     writer.WriteElementString("faultstring", fault.Code + ": " + fault.Message);
+                    writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                     context.Response.StatusCode = 500;
                 }
