@@ -178,9 +178,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         }
         
         private void OnaddCustomerOperationCompleted(object arg) {
-            // The event is raised only when a handler is attached through addCustomerCompleted. With
-            // none attached, the result is discarded, including any error, and nothing is rethrown
-            // to the caller.
+            // The event is raised only when a handler is attached to addCustomerCompleted. With none
+            // attached, the result is discarded, including any error, and nothing is rethrown to
+            // the caller.
             if ((this.addCustomerCompleted != null)) {
                 // The framework hands back its own InvokeCompletedEventArgs here. Results, Error,
                 // Cancelled and UserState are copied into the typed args unchanged.
@@ -228,8 +228,8 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         private void OnaddCustomerPaymentMethodOperationCompleted(object arg) {
             if ((this.addCustomerPaymentMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Raised only when addCustomerPaymentMethodCompleted is non-null; otherwise the outcome of the
-                // call is discarded.
+                // Raised only when addCustomerPaymentMethodCompleted is non-null; otherwise the outcome
+                // of the call is discarded.
                 this.addCustomerPaymentMethodCompleted(this, new addCustomerPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }

@@ -54,8 +54,8 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
         /// object.
         /// </summary>
         private void OnrunAuthOnlyOperationCompleted(object arg) {
-            // When runAuthOnlyCompletedEvent is null the outcome is dropped silently, including any Error. A failed call
-            // then leaves no trace and throws nothing.
+            // When runAuthOnlyCompletedEvent is null the outcome is dropped silently, including any
+            // Error. A failed call then leaves no trace and throws nothing.
             if ((this.runAuthOnlyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. An asynchronous

@@ -171,46 +171,44 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
             this.AssertEachFiredOnce(service, gateway);
         }
 
-        static AsyncCompletedEventArgs Next(BlockingCollection<AsyncCompletedEventArgs> events) {
-            AsyncCompletedEventArgs e;
-            Assert.True(events.TryTake(out e, 30000), "no completion event");
-            return e;
-        }
-
         [Fact]
         public void AnAsyncErrorIsReportedAndItsResultThrows() {
             var gateway = Gateway.USAePay();
             var service = new Service { Url = "http://localhost:1/soap/v1/Service.asmx" };
-            var events = new BlockingCollection<AsyncCompletedEventArgs>();
-            gateway.getCustomerCompleted += (sender, e) => { events.Add(e); Assert.Throws<TargetInvocationException>(() => e.Result); };
-            service.IsAliveCompleted += (sender, e) => { events.Add(e); Assert.Throws<TargetInvocationException>(() => e.Result); };
+            getCustomerCompletedEventArgs customer = null;
+            IsAliveCompletedEventArgs alive = null;
+            var done = new CountdownEvent(2);
+            gateway.getCustomerCompleted += (sender, e) => { customer = e; done.Signal(); };
+            service.IsAliveCompleted += (sender, e) => { alive = e; done.Signal(); };
             gateway.getCustomerAsync(new ueSecurityToken { SourceKey = "wrong" }, "1", "state");
             service.IsAliveAsync();
-            var first = Next(events);
-            var second = Next(events);
-            var fault = first.Error as SoapException ?? (SoapException)second.Error;
-            Assert.Contains("Invalid source key", fault.Message);
-            Assert.IsType<WebException>(first.Error is SoapException ? second.Error : first.Error);
+            Assert.True(done.Wait(30000));
+            Assert.Contains("Invalid source key", Assert.IsType<SoapException>(customer.Error).Message);
+            Assert.Throws<TargetInvocationException>(() => customer.Result);
+            Assert.IsType<WebException>(alive.Error);
+            Assert.Throws<TargetInvocationException>(() => alive.Result);
         }
 
         [Fact]
         public void CancelAsyncReportsTheCallCancelled() {
             var silent = new TcpListener(IPAddress.Loopback, 0);
             silent.Start();
-            var port = ((IPEndPoint)silent.LocalEndpoint).Port;
-            var events = new BlockingCollection<AsyncCompletedEventArgs>();
-            var service = new Service { Url = "http://localhost:" + port + "/soap/v1/Service.asmx" };
-            var gateway = new usaepayService { Url = "http://localhost:" + port + "/soap/gate/" };
-            service.IsAliveCompleted += (sender, e) => events.Add(e);
-            gateway.voidTransactionCompleted += (sender, e) => events.Add(e);
+            var address = "http://localhost:" + ((IPEndPoint)silent.LocalEndpoint).Port;
+            var service = new Service { Url = address + "/soap/v1/Service.asmx" };
+            var gateway = new usaepayService { Url = address + "/soap/gate/" };
+            IsAliveCompletedEventArgs alive = null;
+            voidTransactionCompletedEventArgs voided = null;
+            var done = new CountdownEvent(2);
+            service.IsAliveCompleted += (sender, e) => { alive = e; done.Signal(); };
+            gateway.voidTransactionCompleted += (sender, e) => { voided = e; done.Signal(); };
             service.IsAliveAsync("first");
             gateway.voidTransactionAsync(Gateway.Key, "1", "second");
             Thread.Sleep(300);
             service.CancelAsync("first");
             gateway.CancelAsync("second");
-            var results = new[] { Next(events), Next(events) };
-            Assert.All(results, e => Assert.True(e.Cancelled));
-            Assert.Equal(new object[] { "first", "second" }, results.Select(e => e.UserState).OrderBy(s => s));
+            Assert.True(done.Wait(30000));
+            Assert.True(alive.Cancelled && voided.Cancelled);
+            Assert.Equal(new object[] { "first", "second" }, new[] { alive.UserState, voided.UserState });
             silent.Stop();
         }
     }
