@@ -46,10 +46,6 @@ namespace GatewayStandIn {
                 reader.MoveToContent();
                 reader.ReadStartElement("Envelope", Envelope);
                 reader.MoveToContent();
-                if (reader.LocalName == "Header") {
-                    reader.Skip();
-                    reader.MoveToContent();
-                }
                 reader.ReadStartElement("Body", Envelope);
                 reader.MoveToContent();
                 this.Answer(context, this.proxy.GetMethod(reader.LocalName), reader);
