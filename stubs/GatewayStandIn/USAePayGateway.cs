@@ -4,7 +4,6 @@ namespace GatewayStandIn {
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Text;
     using LanriNor.SoldaRex.Payment.Methods.USAePay.services;
 
     public class USAePayGateway {
