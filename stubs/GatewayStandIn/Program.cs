@@ -27,16 +27,22 @@ namespace GatewayStandIn {
                         return;
                     }
                     ThreadPool.QueueUserWorkItem(_ => {
-                        var path = context.Request.Url.AbsolutePath;
-                        if (path == "/soap/v1/Service.asmx") {
-                            authorizeNet.Answer(context);
+                        try {
+                            var path = context.Request.Url.AbsolutePath;
+                            if (path == "/soap/v1/Service.asmx") {
+                                authorizeNet.Answer(context);
+                            }
+                            else if (path.StartsWith("/soap/gate/")) {
+                                usaepay.Answer(context);
+                            }
+                            else {
+                                context.Response.StatusCode = 404;
+                                context.Response.Close();
+                            }
                         }
-                        else if (path.StartsWith("/soap/gate/")) {
-                            usaepay.Answer(context);
-                        }
-                        else {
-                            context.Response.StatusCode = 404;
-                            context.Response.Close();
+                        catch (Exception) {
+                            // The caller dropped the connection (it cancelled its call): only this request ends.
+                            context.Response.Abort();
                         }
                     });
                 }

@@ -118,7 +118,7 @@ namespace GatewayStandIn {
         public TransactionResponse runQuickCredit(ueSecurityToken Token, string RefNum, TransactionDetail Details) {
             var merchant = this.Merchant(Token);
             var transaction = Find(merchant.Transactions, RefNum);
-            return this.Run(merchant, "Credit", Again(transaction, Details), transaction.Response.CustNum);
+            return this.Run(merchant, transaction.CheckData != null ? "Check Credit" : "Credit", Again(transaction, Details), transaction.Response.CustNum);
         }
 
         public TransactionObject getTransaction(ueSecurityToken Token, string RefNum) {
