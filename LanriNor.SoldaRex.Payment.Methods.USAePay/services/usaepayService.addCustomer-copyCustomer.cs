@@ -6,135 +6,135 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
     
     public partial class usaepayService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private searchBatchesCountCompletedEventHandler ba;
+        private searchBatchesCountCompletedEventHandler searchBatchesCountCompletedEvent;
         
-        private searchCustomerIDCompletedEventHandler bb;
+        private searchCustomerIDCompletedEventHandler searchCustomerIDCompletedEvent;
         
-        private searchCustomersCompletedEventHandler bc;
+        private searchCustomersCompletedEventHandler searchCustomersCompletedEvent;
         
-        private searchCustomersCountCompletedEventHandler bd;
+        private searchCustomersCountCompletedEventHandler searchCustomersCountCompletedEvent;
         
-        private searchMerchantsCompletedEventHandler be;
+        private searchMerchantsCompletedEventHandler searchMerchantsCompletedEvent;
         
-        private searchMerchantsCountCompletedEventHandler bf;
+        private searchMerchantsCountCompletedEventHandler searchMerchantsCountCompletedEvent;
         
-        private searchMerchantsCustomCompletedEventHandler bg;
+        private searchMerchantsCustomCompletedEventHandler searchMerchantsCustomCompletedEvent;
         
-        private searchTransactionsCompletedEventHandler bh;
+        private searchTransactionsCompletedEventHandler searchTransactionsCompletedEvent;
         
-        private searchTransactionsCountCompletedEventHandler bi;
+        private searchTransactionsCountCompletedEventHandler searchTransactionsCountCompletedEvent;
         
-        private searchTransactionsCustomCompletedEventHandler bj;
+        private searchTransactionsCustomCompletedEventHandler searchTransactionsCustomCompletedEvent;
         
-        private searchCustomersCustomCompletedEventHandler bk;
+        private searchCustomersCustomCompletedEventHandler searchCustomersCustomCompletedEvent;
         
-        private updateCustomerCompletedEventHandler bl;
+        private updateCustomerCompletedEventHandler updateCustomerCompletedEvent;
         
-        private updateCustomerPaymentMethodCompletedEventHandler bm;
+        private updateCustomerPaymentMethodCompletedEventHandler updateCustomerPaymentMethodCompletedEvent;
         
-        private updateMerchantCompletedEventHandler bn;
+        private updateMerchantCompletedEventHandler updateMerchantCompletedEvent;
         
-        private voidTransactionCompletedEventHandler bo;
+        private voidTransactionCompletedEventHandler voidTransactionCompletedEvent;
         
-        private overrideTransactionCompletedEventHandler bp;
+        private overrideTransactionCompletedEventHandler overrideTransactionCompletedEvent;
         
         /// <remarks/>
         public event searchBatchesCountCompletedEventHandler searchBatchesCountCompleted {
-            // Handlers are stored in the field ba. Because += and -= combine delegates, removing a
-            // handler that was never added does nothing, and adding the same handler twice makes
-            // it run twice.
-            add { this.ba += value; }
-            remove { this.ba -= value; }
+            // Handlers are stored in the field searchBatchesCountCompletedEvent. Because += and -=
+            // combine delegates, removing a handler that was never added does nothing, and adding
+            // the same handler twice makes it run twice.
+            add { this.searchBatchesCountCompletedEvent += value; }
+            remove { this.searchBatchesCountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchCustomerIDCompletedEventHandler searchCustomerIDCompleted {
-            add { this.bb += value; }
-            remove { this.bb -= value; }
+            add { this.searchCustomerIDCompletedEvent += value; }
+            remove { this.searchCustomerIDCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchCustomersCompletedEventHandler searchCustomersCompleted {
-            add { this.bc += value; }
-            remove { this.bc -= value; }
+            add { this.searchCustomersCompletedEvent += value; }
+            remove { this.searchCustomersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchCustomersCountCompletedEventHandler searchCustomersCountCompleted {
-            add { this.bd += value; }
-            remove { this.bd -= value; }
+            add { this.searchCustomersCountCompletedEvent += value; }
+            remove { this.searchCustomersCountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchMerchantsCompletedEventHandler searchMerchantsCompleted {
-            add { this.be += value; }
-            remove { this.be -= value; }
+            add { this.searchMerchantsCompletedEvent += value; }
+            remove { this.searchMerchantsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchMerchantsCountCompletedEventHandler searchMerchantsCountCompleted {
-            add { this.bf += value; }
-            remove { this.bf -= value; }
+            add { this.searchMerchantsCountCompletedEvent += value; }
+            remove { this.searchMerchantsCountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchMerchantsCustomCompletedEventHandler searchMerchantsCustomCompleted {
-            add { this.bg += value; }
-            remove { this.bg -= value; }
+            add { this.searchMerchantsCustomCompletedEvent += value; }
+            remove { this.searchMerchantsCustomCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchTransactionsCompletedEventHandler searchTransactionsCompleted {
-            add { this.bh += value; }
-            remove { this.bh -= value; }
+            add { this.searchTransactionsCompletedEvent += value; }
+            remove { this.searchTransactionsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchTransactionsCountCompletedEventHandler searchTransactionsCountCompleted {
-            add { this.bi += value; }
-            remove { this.bi -= value; }
+            add { this.searchTransactionsCountCompletedEvent += value; }
+            remove { this.searchTransactionsCountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchTransactionsCustomCompletedEventHandler searchTransactionsCustomCompleted {
-            add { this.bj += value; }
-            remove { this.bj -= value; }
+            add { this.searchTransactionsCustomCompletedEvent += value; }
+            remove { this.searchTransactionsCustomCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchCustomersCustomCompletedEventHandler searchCustomersCustomCompleted {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
+            add { this.searchCustomersCustomCompletedEvent += value; }
+            remove { this.searchCustomersCustomCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateCustomerCompletedEventHandler updateCustomerCompleted {
-            add { this.bl += value; }
-            remove { this.bl -= value; }
+            add { this.updateCustomerCompletedEvent += value; }
+            remove { this.updateCustomerCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateCustomerPaymentMethodCompletedEventHandler updateCustomerPaymentMethodCompleted {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
+            add { this.updateCustomerPaymentMethodCompletedEvent += value; }
+            remove { this.updateCustomerPaymentMethodCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateMerchantCompletedEventHandler updateMerchantCompleted {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
+            add { this.updateMerchantCompletedEvent += value; }
+            remove { this.updateMerchantCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event voidTransactionCompletedEventHandler voidTransactionCompleted {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
+            add { this.voidTransactionCompletedEvent += value; }
+            remove { this.voidTransactionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event overrideTransactionCompletedEventHandler overrideTransactionCompleted {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
+            add { this.overrideTransactionCompletedEvent += value; }
+            remove { this.overrideTransactionCompletedEvent -= value; }
         }
 
         /// <remarks/>
