@@ -23,14 +23,13 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.getMerchantApplicationStatusOperationCompleted == null)) {
                 this.getMerchantApplicationStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetMerchantApplicationStatusOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = ApplicationID;
             // InvokeAsync serialises against the synchronous getMerchantApplicationStatus
-            // signature and its attributes. paramValues therefore needs the same length and order
-            // as that method's parameters. Completion is posted back through the synchronisation
-            // context current at this call.
-            this.InvokeAsync("getMerchantApplicationStatus", paramValues, this.getMerchantApplicationStatusOperationCompleted, userState);
+            // signature and its attributes. The argument array therefore needs the same length and
+            // order as that method's parameters. Completion is posted back through the
+            // synchronisation context current at this call.
+            this.InvokeAsync("getMerchantApplicationStatus", new object[] {
+                        Token,
+                        ApplicationID}, this.getMerchantApplicationStatusOperationCompleted, userState);
         }
         
         private void OngetMerchantApplicationStatusOperationCompleted(object arg) {
@@ -82,12 +81,11 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             }
             // Start and End are both plain strings, so swapping them compiles. Slots 2 and 3 must
             // keep that order, since the server reads them by position.
-            object[] paramValues = new object[4];
-            paramValues[0] = Token;
-            paramValues[1] = MerchantID;
-            paramValues[2] = Start;
-            paramValues[3] = End;
-            this.InvokeAsync("getMerchantSummary", paramValues, this.getMerchantSummaryOperationCompleted, userState);
+            this.InvokeAsync("getMerchantSummary", new object[] {
+                        Token,
+                        MerchantID,
+                        Start,
+                        End}, this.getMerchantSummaryOperationCompleted, userState);
         }
         
         private void OngetMerchantSummaryOperationCompleted(object arg) {
@@ -117,9 +115,8 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.getSupportedCurrenciesOperationCompleted == null)) {
                 this.getSupportedCurrenciesOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetSupportedCurrenciesOperationCompleted);
             }
-            object[] paramValues = new object[1];
-            paramValues[0] = Token;
-            this.InvokeAsync("getSupportedCurrencies", paramValues, this.getSupportedCurrenciesOperationCompleted, userState);
+            this.InvokeAsync("getSupportedCurrencies", new object[] {
+                        Token}, this.getSupportedCurrenciesOperationCompleted, userState);
         }
         
         private void OngetSupportedCurrenciesOperationCompleted(object arg) {
@@ -148,10 +145,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.getTransactionOperationCompleted == null)) {
                 this.getTransactionOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTransactionOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = RefNum;
-            this.InvokeAsync("getTransaction", paramValues, this.getTransactionOperationCompleted, userState);
+            this.InvokeAsync("getTransaction", new object[] {
+                        Token,
+                        RefNum}, this.getTransactionOperationCompleted, userState);
         }
         
         private void OngetTransactionOperationCompleted(object arg) {
@@ -181,11 +177,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.getTransactionCustomOperationCompleted == null)) {
                 this.getTransactionCustomOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTransactionCustomOperationCompleted);
             }
-            object[] paramValues = new object[3];
-            paramValues[0] = Token;
-            paramValues[1] = RefNum;
-            paramValues[2] = Fields;
-            this.InvokeAsync("getTransactionCustom", paramValues, this.getTransactionCustomOperationCompleted, userState);
+            this.InvokeAsync("getTransactionCustom", new object[] {
+                        Token,
+                        RefNum,
+                        Fields}, this.getTransactionCustomOperationCompleted, userState);
         }
         
         private void OngetTransactionCustomOperationCompleted(object arg) {
@@ -219,13 +214,12 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.getTransactionReportOperationCompleted == null)) {
                 this.getTransactionReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTransactionReportOperationCompleted);
             }
-            object[] paramValues = new object[5];
-            paramValues[0] = Token;
-            paramValues[1] = StartDate;
-            paramValues[2] = EndDate;
-            paramValues[3] = Report;
-            paramValues[4] = Format;
-            this.InvokeAsync("getTransactionReport", paramValues, this.getTransactionReportOperationCompleted, userState);
+            this.InvokeAsync("getTransactionReport", new object[] {
+                        Token,
+                        StartDate,
+                        EndDate,
+                        Report,
+                        Format}, this.getTransactionReportOperationCompleted, userState);
         }
         
         private void OngetTransactionReportOperationCompleted(object arg) {
@@ -252,10 +246,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.getTransactionStatusOperationCompleted == null)) {
                 this.getTransactionStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTransactionStatusOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = RefNum;
-            this.InvokeAsync("getTransactionStatus", paramValues, this.getTransactionStatusOperationCompleted, userState);
+            this.InvokeAsync("getTransactionStatus", new object[] {
+                        Token,
+                        RefNum}, this.getTransactionStatusOperationCompleted, userState);
         }
         
         private void OngetTransactionStatusOperationCompleted(object arg) {
@@ -287,11 +280,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.moveCustomerOperationCompleted == null)) {
                 this.moveCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmoveCustomerOperationCompleted);
             }
-            object[] paramValues = new object[3];
-            paramValues[0] = MoveFromToken;
-            paramValues[1] = CustNum;
-            paramValues[2] = MoveToToken;
-            this.InvokeAsync("moveCustomer", paramValues, this.moveCustomerOperationCompleted, userState);
+            this.InvokeAsync("moveCustomer", new object[] {
+                        MoveFromToken,
+                        CustNum,
+                        MoveToToken}, this.moveCustomerOperationCompleted, userState);
         }
         
         private void OnmoveCustomerOperationCompleted(object arg) {
@@ -320,10 +312,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.pauseBatchUploadOperationCompleted == null)) {
                 this.pauseBatchUploadOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpauseBatchUploadOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = UploadRefNum;
-            this.InvokeAsync("pauseBatchUpload", paramValues, this.pauseBatchUploadOperationCompleted, userState);
+            this.InvokeAsync("pauseBatchUpload", new object[] {
+                        Token,
+                        UploadRefNum}, this.pauseBatchUploadOperationCompleted, userState);
         }
         
         private void OnpauseBatchUploadOperationCompleted(object arg) {
@@ -350,10 +341,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.postAuthOperationCompleted == null)) {
                 this.postAuthOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpostAuthOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = Params;
-            this.InvokeAsync("postAuth", paramValues, this.postAuthOperationCompleted, userState);
+            this.InvokeAsync("postAuth", new object[] {
+                        Token,
+                        Params}, this.postAuthOperationCompleted, userState);
         }
         
         private void OnpostAuthOperationCompleted(object arg) {
@@ -383,11 +373,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.quickUpdateCustomerOperationCompleted == null)) {
                 this.quickUpdateCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnquickUpdateCustomerOperationCompleted);
             }
-            object[] paramValues = new object[3];
-            paramValues[0] = Token;
-            paramValues[1] = CustNum;
-            paramValues[2] = UpdateData;
-            this.InvokeAsync("quickUpdateCustomer", paramValues, this.quickUpdateCustomerOperationCompleted, userState);
+            this.InvokeAsync("quickUpdateCustomer", new object[] {
+                        Token,
+                        CustNum,
+                        UpdateData}, this.quickUpdateCustomerOperationCompleted, userState);
         }
         
         private void OnquickUpdateCustomerOperationCompleted(object arg) {
@@ -416,11 +405,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.refundTransactionOperationCompleted == null)) {
                 this.refundTransactionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrefundTransactionOperationCompleted);
             }
-            object[] paramValues = new object[3];
-            paramValues[0] = Token;
-            paramValues[1] = RefNum;
-            paramValues[2] = Amount;
-            this.InvokeAsync("refundTransaction", paramValues, this.refundTransactionOperationCompleted, userState);
+            this.InvokeAsync("refundTransaction", new object[] {
+                        Token,
+                        RefNum,
+                        Amount}, this.refundTransactionOperationCompleted, userState);
         }
         
         private void OnrefundTransactionOperationCompleted(object arg) {
@@ -448,10 +436,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.runBatchUploadOperationCompleted == null)) {
                 this.runBatchUploadOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunBatchUploadOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = UploadRefNum;
-            this.InvokeAsync("runBatchUpload", paramValues, this.runBatchUploadOperationCompleted, userState);
+            this.InvokeAsync("runBatchUpload", new object[] {
+                        Token,
+                        UploadRefNum}, this.runBatchUploadOperationCompleted, userState);
         }
         
         private void OnrunBatchUploadOperationCompleted(object arg) {
@@ -478,10 +465,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.runCreditOperationCompleted == null)) {
                 this.runCreditOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunCreditOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = Params;
-            this.InvokeAsync("runCredit", paramValues, this.runCreditOperationCompleted, userState);
+            this.InvokeAsync("runCredit", new object[] {
+                        Token,
+                        Params}, this.runCreditOperationCompleted, userState);
         }
         
         private void OnrunCreditOperationCompleted(object arg) {
@@ -510,10 +496,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.runCheckCreditOperationCompleted == null)) {
                 this.runCheckCreditOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunCheckCreditOperationCompleted);
             }
-            object[] paramValues = new object[2];
-            paramValues[0] = Token;
-            paramValues[1] = Params;
-            this.InvokeAsync("runCheckCredit", paramValues, this.runCheckCreditOperationCompleted, userState);
+            this.InvokeAsync("runCheckCredit", new object[] {
+                        Token,
+                        Params}, this.runCheckCreditOperationCompleted, userState);
         }
         
         private void OnrunCheckCreditOperationCompleted(object arg) {
@@ -545,13 +530,12 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.runCustomerTransactionOperationCompleted == null)) {
                 this.runCustomerTransactionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunCustomerTransactionOperationCompleted);
             }
-            object[] paramValues = new object[5];
-            paramValues[0] = Token;
-            paramValues[1] = CustNum;
-            paramValues[2] = Details;
-            paramValues[3] = Command;
-            paramValues[4] = PaymentMethodID;
-            this.InvokeAsync("runCustomerTransaction", paramValues, this.runCustomerTransactionOperationCompleted, userState);
+            this.InvokeAsync("runCustomerTransaction", new object[] {
+                        Token,
+                        CustNum,
+                        Details,
+                        Command,
+                        PaymentMethodID}, this.runCustomerTransactionOperationCompleted, userState);
         }
         
         private void OnrunCustomerTransactionOperationCompleted(object arg) {
@@ -584,12 +568,11 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.runQuickSaleOperationCompleted == null)) {
                 this.runQuickSaleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunQuickSaleOperationCompleted);
             }
-            object[] paramValues = new object[4];
-            paramValues[0] = Token;
-            paramValues[1] = RefNum;
-            paramValues[2] = Details;
-            paramValues[3] = AuthOnly;
-            this.InvokeAsync("runQuickSale", paramValues, this.runQuickSaleOperationCompleted, userState);
+            this.InvokeAsync("runQuickSale", new object[] {
+                        Token,
+                        RefNum,
+                        Details,
+                        AuthOnly}, this.runQuickSaleOperationCompleted, userState);
         }
         
         private void OnrunQuickSaleOperationCompleted(object arg) {
@@ -621,11 +604,10 @@ namespace LanriNor.SoldaRex.Payment.Methods.USAePay.services {
             if ((this.runQuickCreditOperationCompleted == null)) {
                 this.runQuickCreditOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunQuickCreditOperationCompleted);
             }
-            object[] paramValues = new object[3];
-            paramValues[0] = Token;
-            paramValues[1] = RefNum;
-            paramValues[2] = Details;
-            this.InvokeAsync("runQuickCredit", paramValues, this.runQuickCreditOperationCompleted, userState);
+            this.InvokeAsync("runQuickCredit", new object[] {
+                        Token,
+                        RefNum,
+                        Details}, this.runQuickCreditOperationCompleted, userState);
         }
         
         private void OnrunQuickCreditOperationCompleted(object arg) {
