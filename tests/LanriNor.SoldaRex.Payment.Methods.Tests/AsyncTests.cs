@@ -13,7 +13,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
     using LanriNor.SoldaRex.Payment.Methods.USAePay.services;
     using Xunit;
 
-    // J7 and J21: every operation asynchronously, as a console caller runs it (no synchronization context).
+    // Every operation asynchronously, as a console caller runs it (no synchronization context).
     public class AsyncTests {
         readonly ConcurrentQueue<string> fired = new ConcurrentQueue<string>();
         readonly ConcurrentQueue<string> faults = new ConcurrentQueue<string>();
@@ -56,7 +56,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J7_J21_EveryOperationCompletesOnceWithItsResult() {
+        public void EveryOperationCompletesOnceWithItsResult() {
             var service = Gateway.AuthorizeNet();
             var login = Gateway.Login;
             var card = new CustomerPaymentProfileType { payment = new PaymentType { Item = new CreditCardType { cardNumber = "4111111111111111", expirationDate = "2030-12" } } };

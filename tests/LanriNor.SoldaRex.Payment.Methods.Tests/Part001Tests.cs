@@ -26,7 +26,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J1_ChecksTheGatewayAndTheCredentials() {
+        public void ChecksTheGatewayAndTheCredentials() {
             Assert.Equal(MessageTypeEnum.Ok, this.service.IsAlive().resultCode);
             Assert.Equal("I00001", this.service.AuthenticateTest(Gateway.Login).messages[0].code);
             AssertError("E00007", this.service.AuthenticateTest(new MerchantAuthenticationType { name = "login", transactionKey = "wrong" }));
@@ -34,7 +34,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J2_RecurringSubscriptions() {
+        public void RecurringSubscriptions() {
             var subscription = new ARBSubscriptionType {
                 name = "monthly", amount = 9.5m, amountSpecified = true, billTo = new NameAndAddressType { firstName = "Ann" },
                 paymentSchedule = new PaymentScheduleType { interval = new PaymentScheduleTypeInterval { length = 1, unit = ARBSubscriptionUnitEnum.months }, startDate = new DateTime(2027, 1, 1), totalOccurrences = 12 },
@@ -50,7 +50,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J3_CustomerProfiles() {
+        public void CustomerProfiles() {
             var created = this.NewProfile();
             Assert.Equal(2, created.customerPaymentProfileIdList.Length);
             Assert.Equal(2, created.customerShippingAddressIdList.Length);
@@ -73,7 +73,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J4_PaymentProfiles() {
+        public void PaymentProfiles() {
             var profileId = this.NewProfile().customerProfileId;
             var created = this.service.CreateCustomerPaymentProfile(Gateway.Login, profileId, Card("5424000000000015"), ValidationModeEnum.testMode);
             Assert.StartsWith("1,", created.validationDirectResponse);
@@ -92,7 +92,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J5_ShippingAddresses() {
+        public void ShippingAddresses() {
             var profileId = this.NewProfile().customerProfileId;
             var created = this.service.CreateCustomerShippingAddress(Gateway.Login, profileId, new CustomerAddressType { firstName = "Bo", city = "Trondheim", phoneNumber = "555" });
             var stored = this.service.GetCustomerShippingAddress(Gateway.Login, profileId, created.customerAddressId).address;
@@ -110,7 +110,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J6_ChargesAStoredProfile() {
+        public void ChargesAStoredProfile() {
             var created = this.NewProfile();
             Func<object, string[]> run = item => this.service.CreateCustomerProfileTransaction(Gateway.Login, new ProfileTransactionType { Item = item }, null).directResponse.Split(',');
             var sale = run(new ProfileTransAuthCaptureType { amount = 12.5m, customerProfileId = created.customerProfileId, customerPaymentProfileId = created.customerPaymentProfileIdList[0] });
@@ -132,7 +132,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J8_TheEndpointComesFromTheSettingsOrTheCaller() {
+        public void TheEndpointComesFromTheSettingsOrTheCaller() {
             Assert.Equal("https://api.authorize.net/soap/v1/Service.asmx", new Service().Url);
             var service = new Service { Url = "http://localhost:1/soap/v1/Service.asmx" };
             Assert.Throws<System.Net.WebException>(() => service.IsAlive());

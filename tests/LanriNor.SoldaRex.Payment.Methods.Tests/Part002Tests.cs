@@ -33,7 +33,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J9_RunsTransactions() {
+        public void RunsTransactions() {
             var sale = this.gateway.runSale(this.key, Sale(10.25));
             Assert.Equal(new object[] { "Approved", "A", 10.25 }, new object[] { sale.Result, sale.ResultCode, sale.AuthAmount });
             Assert.Equal("Auth Only", this.gateway.getTransaction(this.key, this.gateway.runAuthOnly(this.key, Sale(3)).RefNum).TransactionType);
@@ -58,7 +58,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J10_ActsOnATransaction() {
+        public void ActsOnATransaction() {
             var auth = this.gateway.runAuthOnly(this.key, Sale(20));
             var captured = this.gateway.captureTransaction(this.key, auth.RefNum, 15);
             Assert.Equal(new object[] { auth.RefNum, "Pending", 15.0 }, new object[] { captured.RefNum, captured.Status, captured.AuthAmount });
@@ -77,7 +77,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J11_ReadsTransactions() {
+        public void ReadsTransactions() {
             var invoice = Guid.NewGuid().ToString("N");
             var first = this.gateway.runSale(this.key, Sale(1.5, invoice));
             var second = this.gateway.runSale(this.key, Sale(2.5, invoice));
@@ -103,7 +103,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J12_Customers() {
+        public void Customers() {
             var id = Guid.NewGuid().ToString("N");
             var custNum = this.NewCustomer(id);
             var other = this.NewCustomer(id + "-b");
@@ -138,7 +138,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J13_CopiesMovesAndConvertsCustomers() {
+        public void CopiesMovesAndConvertsCustomers() {
             var custNum = this.NewCustomer("copied");
             var copy = this.gateway.copyCustomer(this.key, custNum, Gateway.OtherKey);
             Assert.Equal("copied", this.gateway.getCustomer(Gateway.OtherKey, copy).CustomerID);
@@ -155,7 +155,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J14_ChargesACustomer() {
+        public void ChargesACustomer() {
             var custNum = this.NewCustomer("charged");
             var methods = this.gateway.getCustomerPaymentMethods(this.key, custNum);
             var first = this.gateway.runCustomerTransaction(this.key, custNum, new CustomerTransactionDetail { Amount = 7.5, Invoice = "c1" }, "sale", "0");
@@ -168,7 +168,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J15_CustomerPaymentMethods() {
+        public void CustomerPaymentMethods() {
             var custNum = this.NewCustomer("methods");
             var added = this.gateway.addCustomerPaymentMethod(this.key, custNum, new PaymentMethod { MethodName = "Amex", CardNumber = "371449635398431", CardExpiration = "1230" }, true, false);
             var methods = this.gateway.getCustomerPaymentMethods(this.key, custNum);
@@ -184,7 +184,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J16_Batches() {
+        public void Batches() {
             var token = Gateway.OtherKey;
             Assert.True(this.gateway.closeBatch(token, "0"));
             var sale = this.gateway.runSale(token, Sale(10));
@@ -203,7 +203,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J17_BatchUploads() {
+        public void BatchUploads() {
             var data = Convert.ToBase64String(Encoding.UTF8.GetBytes("4111111111111111,1230,5.5\n4111111111111111,1230,0\n"));
             var fields = new[] { "CreditCardData.CardNumber", "CreditCardData.CardExpiration", "Details.Amount" };
             var done = this.gateway.createBatchUpload(this.key, "now.csv", true, "csv", "base64", fields, data, false);
@@ -219,7 +219,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J18_Currencies() {
+        public void Currencies() {
             var currencies = this.gateway.getSupportedCurrencies(this.key);
             var euro = currencies.Single(c => c.TextCode == "EUR");
             var converted = this.gateway.currencyConversion(this.key, "840", euro.NumericCode.ToString(), 100);
@@ -230,7 +230,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J19_Account() {
+        public void Account() {
             var details = this.gateway.getAccountDetails(this.key);
             Assert.NotEmpty(details.SupportedCurrencies);
             Assert.NotNull(details.CreditCardPlatform);
@@ -239,7 +239,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J20_Reseller() {
+        public void Reseller() {
             var name = Guid.NewGuid().ToString("N");
             var application = this.gateway.addMerchantApplication(this.key, new MerchantApplicationObject { MerchantName = name, ResellerEmail = "r@example.com", ContactInfo = new Address { City = "Oslo" } });
             Assert.Equal("Activated", this.gateway.getMerchantApplicationStatus(this.key, application));
@@ -264,7 +264,7 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         }
 
         [Fact]
-        public void J22_TheEndpointComesFromTheSettingsOrTheCaller() {
+        public void TheEndpointComesFromTheSettingsOrTheCaller() {
             Assert.Equal("https://www.usaepay.com/soap/gate/", new usaepayService().Url);
             Assert.Throws<System.Net.WebException>(() => new usaepayService { Url = "http://localhost:1/soap/gate/" }.getBankList(this.key));
         }
