@@ -15,17 +15,17 @@ namespace GatewayStandIn {
             new CurrencyObject { NumericCode = 826, TextCode = "GBP", Currency = "Pound Sterling", Rate = 0.79, DecimalPlaces = 2 },
             new CurrencyObject { NumericCode = 392, TextCode = "JPY", Currency = "Yen", Rate = 150, DecimalPlaces = 0 } };
         static readonly string[] ReportFields = { "Response.RefNum", "DateTime", "TransactionType", "Status", "Details.Amount" };
-        readonly Dictionary<long, Account> merchants = new Dictionary<long, Account>();
+        readonly SortedDictionary<long, Account> merchants = new SortedDictionary<long, Account>();
         long last;
 
         class Account {
             public string Key;
             public MerchantObject Record;
             public BatchStatus OpenBatch;
-            public readonly Dictionary<long, CustomerObject> Customers = new Dictionary<long, CustomerObject>();
-            public readonly Dictionary<long, TransactionObject> Transactions = new Dictionary<long, TransactionObject>();
-            public readonly Dictionary<long, BatchStatus> Batches = new Dictionary<long, BatchStatus>();
-            public readonly Dictionary<long, Upload> Uploads = new Dictionary<long, Upload>();
+            public readonly SortedDictionary<long, CustomerObject> Customers = new SortedDictionary<long, CustomerObject>();
+            public readonly SortedDictionary<long, TransactionObject> Transactions = new SortedDictionary<long, TransactionObject>();
+            public readonly SortedDictionary<long, BatchStatus> Batches = new SortedDictionary<long, BatchStatus>();
+            public readonly SortedDictionary<long, Upload> Uploads = new SortedDictionary<long, Upload>();
         }
 
         class Upload {
@@ -450,7 +450,7 @@ namespace GatewayStandIn {
             merchant.Batches[this.last] = merchant.OpenBatch;
         }
 
-        static T Find<T>(Dictionary<long, T> records, string number) {
+        static T Find<T>(IDictionary<long, T> records, string number) {
             long id;
             if (!long.TryParse(number, out id) || !records.ContainsKey(id)) {
                 throw new GatewayException("2", "Record not found: " + number);

@@ -105,7 +105,9 @@ namespace LanriNor.SoldaRex.Payment.Methods.Tests {
         [Fact]
         public void Customers() {
             var id = Guid.NewGuid().ToString("N");
+            var removed = this.NewCustomer(id + "-a");
             var custNum = this.NewCustomer(id);
+            Assert.True(this.gateway.deleteCustomer(this.key, removed));
             var other = this.NewCustomer(id + "-b");
             var customer = this.gateway.getCustomer(this.key, custNum);
             Assert.Equal(new object[] { id, "Oslo", 2, "4111111111111111", "1234", 5.0, true }, new object[] { customer.CustomerID, customer.BillingAddress.City, customer.PaymentMethods.Length, customer.PaymentMethods[0].CardNumber, customer.PaymentMethods[1].Account, customer.Amount, customer.Enabled });
