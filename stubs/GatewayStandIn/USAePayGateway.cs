@@ -23,9 +23,9 @@ namespace GatewayStandIn {
             public MerchantObject Record;
             public BatchStatus OpenBatch;
             public readonly SortedDictionary<long, CustomerObject> Customers = new SortedDictionary<long, CustomerObject>();
-            public readonly SortedDictionary<long, TransactionObject> Transactions = new SortedDictionary<long, TransactionObject>();
-            public readonly SortedDictionary<long, BatchStatus> Batches = new SortedDictionary<long, BatchStatus>();
-            public readonly SortedDictionary<long, Upload> Uploads = new SortedDictionary<long, Upload>();
+            public readonly Dictionary<long, TransactionObject> Transactions = new Dictionary<long, TransactionObject>();
+            public readonly Dictionary<long, BatchStatus> Batches = new Dictionary<long, BatchStatus>();
+            public readonly Dictionary<long, Upload> Uploads = new Dictionary<long, Upload>();
         }
 
         class Upload {
